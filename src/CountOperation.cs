@@ -1,0 +1,8 @@
+namespace TrafficVolumeCounter
+{
+    enum CountOperation
+    {
+        plus,
+        minus
+    }
+}
