@@ -30,7 +30,6 @@ namespace AxWMPLib
         private const int unsupportedFormat = unchecked((int)0xC00D1199);
 
         private string url = "";
-        private bool opened;
         private WMPPlayState state = WMPPlayState.wmppsUndefined;
 
         public event _WMPOCXEvents_MediaErrorEventHandler MediaError;
@@ -59,26 +58,17 @@ namespace AxWMPLib
             set
             {
                 url = value;
-                opened = false;
-                state = WMPPlayState.wmppsUndefined;
                 int error = !File.Exists(url) ? fileNotFound : IsMp4(url) ? 0 : unsupportedFormat;
-                if (error == 0)
-                {
-                    opened = true;
-                    play();
-                }
-                else
-                {
-                    Invalidate();
-                    if (MediaError != null)
-                        MediaError(this, new _WMPOCXEvents_MediaErrorEvent(new Media(url, error)));
-                }
+                state = error == 0 ? WMPPlayState.wmppsPlaying : WMPPlayState.wmppsUndefined;
+                Invalidate();
+                if (error != 0 && MediaError != null)
+                    MediaError(this, new _WMPOCXEvents_MediaErrorEvent(new Media(url, error)));
             }
         }
 
         public void play()
         {
-            if (!opened)
+            if (state == WMPPlayState.wmppsUndefined)
                 return;
             state = WMPPlayState.wmppsPlaying;
             Invalidate();
