@@ -358,6 +358,7 @@ namespace TrafficVolumeCounter
                 tbVideoPath.Text = path;
                 mediaPlayer.URL = path;
             }
+            ofd.Dispose();
         }
 
         private void mediaPlayer_MediaError(object sender, AxWMPLib._WMPOCXEvents_MediaErrorEvent e)
@@ -379,6 +380,7 @@ namespace TrafficVolumeCounter
         {
             formAbout f = new formAbout();
             f.ShowDialog();
+            f.Dispose();
         }
     }
 }
