@@ -93,7 +93,7 @@ namespace TrafficVolumeCounter
             this.btnNTm = new System.Windows.Forms.Button();
             this.btnNRp = new System.Windows.Forms.Button();
             this.btnNRm = new System.Windows.Forms.Button();
-            this.brnClear = new System.Windows.Forms.Button();
+            this.btnClear = new System.Windows.Forms.Button();
             this.mediaPlayer = new AxWMPLib.AxWindowsMediaPlayer();
             this.label13 = new System.Windows.Forms.Label();
             this.tbVideoPath = new System.Windows.Forms.TextBox();
@@ -774,16 +774,16 @@ namespace TrafficVolumeCounter
             this.btnNRm.UseVisualStyleBackColor = true;
             this.btnNRm.Click += new System.EventHandler(this.btnNRm_Click);
             // 
-            // brnClear
+            // btnClear
             // 
-            this.brnClear.Font = new System.Drawing.Font("Times New Roman", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.brnClear.Location = new System.Drawing.Point(563, 517);
-            this.brnClear.Name = "brnClear";
-            this.brnClear.Size = new System.Drawing.Size(86, 37);
-            this.brnClear.TabIndex = 0;
-            this.brnClear.Text = "Clear";
-            this.brnClear.UseVisualStyleBackColor = true;
-            this.brnClear.Click += new System.EventHandler(this.brnClear_Click);
+            this.btnClear.Font = new System.Drawing.Font("Times New Roman", 15F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.btnClear.Location = new System.Drawing.Point(563, 517);
+            this.btnClear.Name = "btnClear";
+            this.btnClear.Size = new System.Drawing.Size(86, 37);
+            this.btnClear.TabIndex = 0;
+            this.btnClear.Text = "Clear";
+            this.btnClear.UseVisualStyleBackColor = true;
+            this.btnClear.Click += new System.EventHandler(this.btnClear_Click);
             // 
             // mediaPlayer
             // 
@@ -874,7 +874,7 @@ namespace TrafficVolumeCounter
             this.Controls.Add(this.btnNLp);
             this.Controls.Add(this.btnSRm);
             this.Controls.Add(this.btnSRp);
-            this.Controls.Add(this.brnClear);
+            this.Controls.Add(this.btnClear);
             this.Controls.Add(this.btnSave);
             this.Controls.Add(this.btnReset);
             this.Controls.Add(this.tbNR);
@@ -1009,7 +1009,7 @@ namespace TrafficVolumeCounter
         private System.Windows.Forms.Button btnNTm;
         private System.Windows.Forms.Button btnNRp;
         private System.Windows.Forms.Button btnNRm;
-        private System.Windows.Forms.Button brnClear;
+        private System.Windows.Forms.Button btnClear;
         private AxWMPLib.AxWindowsMediaPlayer mediaPlayer;
         private System.Windows.Forms.Label label13;
         private System.Windows.Forms.TextBox tbVideoPath;

@@ -325,7 +325,7 @@ namespace TrafficVolumeCounter
             CountMovement(Movements.WL, CountOperation.minus);
         }
 
-        private void brnClear_Click(object sender, EventArgs e)
+        private void btnClear_Click(object sender, EventArgs e)
         {
             File.WriteAllText(outputPath, head);
             MessageBox.Show("Counts are cleared in the output file!");
